@@ -1,0 +1,105 @@
+using System;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using System.Runtime.Serialization;
+
+namespace SYSADEX.SDK.AMP.Model
+{ 
+    /// <summary>
+    /// Request naming one user by user name, which the caller encodes in base64.
+    /// </summary>
+    [DataContract]
+    public class UserInfoRequest : IEquatable<UserInfoRequest>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="UserInfoRequest" /> class.
+        /// </summary>
+        /// <param name="Username">Username.</param>
+        public UserInfoRequest(string Username = null)
+        {
+            this.Username = Username;
+        }
+
+        /// <summary>
+        /// Gets or Sets Username
+        /// </summary>
+        [DataMember(Name="username", EmitDefaultValue=false)]
+        public string Username { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class UserInfoRequest {\n");
+            sb.Append("  Username: ").Append(Username).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="obj">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object obj)
+        {
+            return this.Equals(obj as UserInfoRequest);
+        }
+
+        /// <summary>
+        /// Returns true if UserInfoRequest instances are equal
+        /// </summary>
+        /// <param name="other">Instance of UserInfoRequest to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(UserInfoRequest other)
+        {
+            if (other == null)
+                return false;
+
+            return 
+                this.Username == other.Username ||
+                this.Username != null &&
+                this.Username.Equals(other.Username);
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hash = 41;
+                    if (this.Username != null)
+                    hash = hash * 59 + this.Username.GetHashCode();
+                return hash;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}
