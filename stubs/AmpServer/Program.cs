@@ -67,8 +67,8 @@ namespace AmpServer
             UserDetailsResponse Details(User u) => new UserDetailsResponse(u.Username, u.PrincipalId, u.IntroDismissed, u.RecentApplications);
             UserInfoResponse Info(User u) => new UserInfoResponse(u.Username, u.PrincipalId);
             BatchUserDetailsResponse Batch(List<string> keys, Func<string, User> find) =>
-                new BatchUserDetailsResponse(keys.Distinct().Where(key => find(key) != null)
-                    .ToDictionary(key => key, key => new UsersUserDetailsResponse(find(key).Username, find(key).PrincipalId)));
+                new BatchUserDetailsResponse(keys.Distinct().Select(key => (key, user: find(key))).Where(found => found.user != null)
+                    .ToDictionary(found => found.key, found => new UsersUserDetailsResponse(found.user.Username, found.user.PrincipalId)));
             void Connect(string username, string connectedUser)
             {
                 connections.Add((username, connectedUser));
