@@ -14,7 +14,7 @@ namespace SYSADEX.SDK.Core
 {
     public class SysadexWebServiceClient
     {
-        public const string DefaultBaseAddress = "http://localhost:5080";
+        private const string DefaultBaseAddress = "http://localhost:5080";
 
         private static readonly HttpClient httpClient = new HttpClient();
 
