@@ -93,7 +93,7 @@ namespace SYSADEX.SDK.AMP.Model
                 this.RequestingUsername.Equals(other.RequestingUsername))
                 &&  
                 (this.UsersToLookup == other.UsersToLookup ||
-                this.UsersToLookup != null &&
+                this.UsersToLookup != null && other.UsersToLookup != null &&
                 this.UsersToLookup.SequenceEqual(other.UsersToLookup));
         }
 
@@ -108,11 +108,9 @@ namespace SYSADEX.SDK.AMP.Model
                 int hash = 41;
                     if (this.RequestingUsername != null)
                     hash = hash * 59 + this.RequestingUsername.GetHashCode();
-                    // The list hash comes from reference identity, so two equal lists with the
-                    // same contents can produce different hash codes; hash-based lookups may miss
-                    // equal instances.
                     if (this.UsersToLookup != null)
-                    hash = hash * 59 + this.UsersToLookup.GetHashCode();
+                    foreach (var item in this.UsersToLookup)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }

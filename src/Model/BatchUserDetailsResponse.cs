@@ -78,7 +78,7 @@ namespace SYSADEX.SDK.AMP.Model
             // compare unequal.
             return 
                 this.Details == other.Details ||
-                this.Details != null &&
+                this.Details != null && other.Details != null &&
                 this.Details.SequenceEqual(other.Details);
         }
 
@@ -91,10 +91,9 @@ namespace SYSADEX.SDK.AMP.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
-                    // The dictionary hash is by reference, so equal maps in different instances
-                    // usually hash differently.
                     if (this.Details != null)
-                    hash = hash * 59 + this.Details.GetHashCode();
+                    foreach (var pair in this.Details)
+                        hash = hash * 59 + pair.Key.GetHashCode() * 31 + (pair.Value == null ? 0 : pair.Value.GetHashCode());
                 return hash;
             }
         }

@@ -77,7 +77,7 @@ namespace SYSADEX.SDK.AMP.Model
             // enumerate in as well as on their contents.
             return 
                 this.UserDetailsResponseMap == other.UserDetailsResponseMap ||
-                this.UserDetailsResponseMap != null &&
+                this.UserDetailsResponseMap != null && other.UserDetailsResponseMap != null &&
                 this.UserDetailsResponseMap.SequenceEqual(other.UserDetailsResponseMap);
         }
 
@@ -90,10 +90,9 @@ namespace SYSADEX.SDK.AMP.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
-                    // Hashing uses the dictionary's reference, which does not follow the
-                    // content-based Equals above.
                     if (this.UserDetailsResponseMap != null)
-                    hash = hash * 59 + this.UserDetailsResponseMap.GetHashCode();
+                    foreach (var pair in this.UserDetailsResponseMap)
+                        hash = hash * 59 + pair.Key.GetHashCode() * 31 + (pair.Value == null ? 0 : pair.Value.GetHashCode());
                 return hash;
             }
         }

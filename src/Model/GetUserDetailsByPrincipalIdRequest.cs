@@ -74,7 +74,7 @@ namespace SYSADEX.SDK.AMP.Model
 
             return 
                 this.PrincipalId == other.PrincipalId ||
-                this.PrincipalId != null &&
+                this.PrincipalId != null && other.PrincipalId != null &&
                 this.PrincipalId.SequenceEqual(other.PrincipalId);
         }
 
@@ -88,7 +88,8 @@ namespace SYSADEX.SDK.AMP.Model
             {
                 int hash = 41;
                     if (this.PrincipalId != null)
-                    hash = hash * 59 + this.PrincipalId.GetHashCode();
+                    foreach (var item in this.PrincipalId)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }

@@ -74,7 +74,7 @@ namespace SYSADEX.SDK.AMP.Model
 
             return 
                 this.Username == other.Username ||
-                this.Username != null &&
+                this.Username != null && other.Username != null &&
                 this.Username.SequenceEqual(other.Username);
         }
 
@@ -88,7 +88,8 @@ namespace SYSADEX.SDK.AMP.Model
             {
                 int hash = 41;
                     if (this.Username != null)
-                    hash = hash * 59 + this.Username.GetHashCode();
+                    foreach (var item in this.Username)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }

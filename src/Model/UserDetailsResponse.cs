@@ -113,7 +113,7 @@ namespace SYSADEX.SDK.AMP.Model
                 this.IntroDismissed.Equals(other.IntroDismissed))
                 &&
                 (this.RecentApplications == other.RecentApplications ||
-                this.RecentApplications != null &&
+                this.RecentApplications != null && other.RecentApplications != null &&
                 this.RecentApplications.SequenceEqual(other.RecentApplications));
         }
 
@@ -133,7 +133,8 @@ namespace SYSADEX.SDK.AMP.Model
                     if (this.IntroDismissed != null)
                     hash = hash * 59 + this.IntroDismissed.GetHashCode();
                     if (this.RecentApplications != null)
-                    hash = hash * 59 + this.RecentApplications.GetHashCode();
+                    foreach (var item in this.RecentApplications)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }

@@ -60,7 +60,9 @@ namespace SYSADEX.SDK.AMP.Tests
             Assert.Equal("alice.smith", (await asyncClient.GetUserDetailsByPrincipalIdSystemApiAsync(byId)).Details[AlicePrincipalId].Username);
 
             var byName = new GetUserDetailsByUsernameRequest(new List<string> { "alice.smith", "carol.white" });
-            Assert.Equal(AlicePrincipalId, client.GetUserDetailsForUsernames(byName).Details["alice.smith"].PrincipalId);
+            var names = client.GetUserDetailsForUsernames(byName);
+            Assert.Equal(AlicePrincipalId, names.Details["alice.smith"].PrincipalId);
+            Assert.False(names.Equals(new BatchUserDetailsResponse()));
             Assert.Equal(CarolPrincipalId, (await asyncClient.GetUserDetailsForUsernamesAsync(byName)).Details["carol.white"].PrincipalId);
         }
 
@@ -142,6 +144,7 @@ namespace SYSADEX.SDK.AMP.Tests
             var many = client.LookupInviteAndConnectUsers(new BatchLookupInviteAndConnectRequest("alice.smith", new List<string> { "carol.white", "zed.unknown" }));
             Assert.Equal((true, true), (many.UserDetailsResponseMap["carol.white"].UserFound, many.UserDetailsResponseMap["carol.white"].Connected));
             Assert.Equal((false, false), (many.UserDetailsResponseMap["zed.unknown"].UserFound, many.UserDetailsResponseMap["zed.unknown"].Connected));
+            Assert.False(many.Equals(new BatchUserLookupDetailsResponse()));
             var again = await asyncClient.LookupInviteAndConnectUsersAsync(new BatchLookupInviteAndConnectRequest("bob jones", new List<string> { "alice.smith" }));
             Assert.True(again.UserDetailsResponseMap["alice.smith"].Connected);
         }
