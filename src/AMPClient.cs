@@ -20,20 +20,18 @@ namespace SYSADEX.SDK.AMP
         /// <summary>
         /// Passes a null base address on; the choice of address is left to the Api classes.
         /// </summary>
-        public AMPClient(IAuthKeyProvider _authKeyProvider, ISDKLogger sdkLogger = null) : this(null, _authKeyProvider, sdkLogger)
+        public AMPClient(IAuthKeyProvider authKeyProvider, ISDKLogger sdkLogger = null) : this(null, authKeyProvider, sdkLogger)
         {
         }
 
-        public AMPClient(string baseAddress, IAuthKeyProvider _authKeyProvider, ISDKLogger sdkLogger = null)
+        public AMPClient(string baseAddress, IAuthKeyProvider authKeyProvider, ISDKLogger sdkLogger = null)
         {
             _userApi = new Api.UserApi(baseAddress, sdkLogger);
             _registrationApi = new Api.RegistrationApi(baseAddress, sdkLogger);
             _authenticateApi = new Api.AuthenticateApi(baseAddress, sdkLogger);
             _lookUpInviteAndConnectSystemApi = new Api.LookUpInviteAndConnectSystemApi(baseAddress, sdkLogger);
             _userConnectionsApi = new Api.UserConnectionsApi(baseAddress, sdkLogger);
-            // The parameter shares the field's name, so the assignment needs this. to target the
-            // field instead of the parameter itself.
-            this._authKeyProvider = _authKeyProvider;
+            _authKeyProvider = authKeyProvider;
         }
 
         public UserDetailsResponse GetUserDetails()
