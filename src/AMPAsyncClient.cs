@@ -23,7 +23,7 @@ namespace SYSADEX.SDK.AMP
         /// Passes a null base address through to every Api object; what address they then use is
         /// decided inside those classes.
         /// </summary>
-        public AMPAsyncClient(IAuthKeyProvider _authKeyProvider, ISDKLogger sdkLogger = null) : this(null, _authKeyProvider, sdkLogger)
+        public AMPAsyncClient(IAuthKeyProvider authKeyProvider, ISDKLogger sdkLogger = null) : this(null, authKeyProvider, sdkLogger)
         {
         }
 
@@ -34,7 +34,7 @@ namespace SYSADEX.SDK.AMP
             _userApi = new Api.UserApi(baseAddress, sdkLogger);
             _registrationApi = new Api.RegistrationApi(baseAddress, sdkLogger);
             _authenticateApi = new Api.AuthenticateApi(baseAddress, sdkLogger);
-            _lookUpInviteAndConnectSystemApi = new Api.LookUpInviteAndConnectSystemApi(baseAddress, sdkLogger); ;
+            _lookUpInviteAndConnectSystemApi = new Api.LookUpInviteAndConnectSystemApi(baseAddress, sdkLogger);
             _userConnectionsApi = new Api.UserConnectionsApi(baseAddress, sdkLogger);
             // The provider is stored after the Api objects are built and is not checked for null;
             // a null provider fails only when the first call asks it for a key.
